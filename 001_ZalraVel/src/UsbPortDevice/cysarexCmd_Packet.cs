@@ -183,6 +183,15 @@ namespace UsbPortDevice
         }
 
         /// <summary>
+        /// A whole frame in bytes, as DALI_Packet builds it, is handed to the send methods as the
+        /// packet it holds.
+        /// </summary>
+        public static implicit operator cysarexCmd_Packet(byte[] frame)
+        {
+            return new cysarexCmd_Packet(frame);
+        }
+
+        /// <summary>
         /// ESC is copied as stored, not recomputed.
         /// </summary>
         public byte[] GetCmdDataBuffer()
