@@ -4,7 +4,7 @@
  * the members FdtiUsbPortInfo calls. Behind it stands one simulated programmer with one DALI
  * control gear, both answering from their own state. The attached programmers come from the
  * environment setting FTDI_STUB_PORTS, a comma-separated list of COM=serial pairs; it defaults to
- * "COM3=FTSIM001", and an empty value means that no programmer is attached.
+ * "COM3=FTSIM001", and a value with no pair, such as "none", means that no programmer is attached.
  */
 using System;
 using System.Collections.Generic;
@@ -74,7 +74,7 @@ public class FTDI
     static string[][] AttachedPorts()
     {
         string setting = Environment.GetEnvironmentVariable("FTDI_STUB_PORTS") ?? "COM3=FTSIM001";
-        return setting.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=')).ToArray();
+        return setting.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split('=')).Where(p => p.Length == 2).ToArray();
     }
 
     public bool IsOpen

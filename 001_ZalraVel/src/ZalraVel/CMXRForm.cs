@@ -258,6 +258,7 @@ namespace ZalraVel
 
 
                 }
+                listBox.Items.Add(S_txtDebug);
             }
             else
             {
@@ -665,9 +666,9 @@ namespace ZalraVel
             ProgramerHead(ref responseStatus);
 
             //传输DALI指令
-            responseStatus = 0xFF;
-            // The status is reset to 0xFF just before this call because a successful head leaves
-            // it at 0, which WriteToDALI would treat as an earlier failure.
+            // A successful head leaves the status at 0, which WriteToDALI would treat as an
+            // earlier failure, so only that 0 is reset to 0xFF; a failed head keeps its code.
+            if (responseStatus == 0) responseStatus = 0xFF;
             DaliCommandDownLoad(2, cmd_nr, 0x00, daliCommandData, ref responseStatus);
 
             ProgramerTail(ref responseStatus);
@@ -823,6 +824,7 @@ namespace ZalraVel
         public CMXRForm()
         {
             InitializeComponent();
+            errDisplay.Click += errDisplay_Click;
 
             // 谨防精度损失 是中文的点“。”导致util执行异常
 
