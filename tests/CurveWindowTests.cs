@@ -13,7 +13,7 @@ public class CurveWindowTests
         return Get<Chart>(curve, "chartCurve").Series[0].Points.First(p => p.XValue == level).YValues[0];
     }
 
-    [Fact(Skip = "Mono's Chart control is not implemented; needs the chart stand-in")]
+    [Fact]
     public void CurveWindow_OpensFromButtonAndDrawsCurves()
     {
         using (CMXRForm form = MainWindow())
@@ -47,7 +47,7 @@ public class CurveWindowTests
         }
     }
 
-    [Fact(Skip = "Mono's Chart control is not implemented; needs the chart stand-in")]
+    [Fact]
     public void CurveWriteThenRead_RoundTripsGearSettings()
     {
         using (CMXRForm form = MainWindow())
