@@ -212,9 +212,7 @@ public class FTDI
 
     static byte[] ReplyFrame(byte type, params byte[] data)
     {
-        List<byte> reply = new List<byte> { type, 0x00, (byte)data.Length };
-        reply.AddRange(data);
-        return new cysarexCmd_Packet(reply.ToArray(), true).GetCmdDataBuffer();
+        return new DALI_Packet().GetCmdFrame(type, data);
     }
 
     /// <summary>

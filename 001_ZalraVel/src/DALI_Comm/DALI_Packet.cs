@@ -45,8 +45,9 @@ namespace DALI_Comm
 
         /// <summary>
         /// The address field of the frame is 0; cysarexCmd_Packet adds the head, checksum and tail.
+        /// The programmer stand-in builds its reply frames here too.
         /// </summary>
-        private byte[] GetCmdFrame(byte type, params byte[] data)
+        internal byte[] GetCmdFrame(byte type, params byte[] data)
         {
             List<byte> cmdData = new List<byte> { type, 0x00, (byte)data.Length };
             cmdData.AddRange(data);
