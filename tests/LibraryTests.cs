@@ -35,7 +35,7 @@ public class LibraryTests
     [Fact]
     public void Communication_SetcomOpensAndClosesPort()
     {
-        // A pseudo-terminal stands in for the serial port.
+        // A pseudo-terminal, with the modem-line stand-in preloaded, stands in for the serial port.
         int master = posix_openpt(2 | 0x100);
         Assert.True(master >= 0 && grantpt(master) == 0 && unlockpt(master) == 0);
         string port = Marshal.PtrToStringAnsi(ptsname(master));
@@ -45,12 +45,13 @@ public class LibraryTests
             .GetField("usePort", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(com);
         com.Setcom(port, 19200, 3, 8, 1);
         com.Setcom("NONE", 9600, 1, 7, 2);
+        com.Open();
+        Assert.True(serial.IsOpen);
         Assert.Equal(port, serial.PortName);
         Assert.Equal(19200, serial.BaudRate);
         Assert.Equal(System.IO.Ports.Parity.Even, serial.Parity);
-        // Setcom switches RTS on, and a pseudo-terminal has no modem lines, so Mono's open stops
-        // at the RTS ioctl once the device is reached; a wrong port name would fail before it.
-        Assert.Contains("ioctl", Assert.Throws<System.IO.IOException>(() => com.Open()).Message);
+        Assert.True(serial.RtsEnable);
+        Assert.Equal(new object[] { 8, System.IO.Ports.StopBits.One }, new object[] { serial.DataBits, serial.StopBits });
         com.Close();
         Assert.False(serial.IsOpen);
     }
