@@ -2,7 +2,8 @@
  * Stand-in for System.Windows.Forms.DataVisualization.Charting, whose Mono build throws
  * NotImplementedException for the members FormCurve uses (BeginInit, ChartAreas.Add, Series.Add).
  * It holds only the members FormCurve sets or reads; the chart keeps its series' points and draws
- * each line series inside the first chart area's axis ranges, without styling.
+ * each line series inside the first chart area's axis ranges, without styling, and repaints
+ * when a series' points are added or cleared.
  */
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -95,9 +96,29 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : List<DataPoint>
     {
+        internal Control Chart;
+
         public void AddXY(double xValue, double yValue)
         {
             Add(new DataPoint { XValue = xValue, YValues = new double[] { yValue } });
+            Chart?.Invalidate();
+        }
+
+        public new void Clear()
+        {
+            base.Clear();
+            Chart?.Invalidate();
+        }
+    }
+
+    public class SeriesCollection : Collections.ObjectModel.Collection<Series>
+    {
+        internal Control Chart;
+
+        protected override void InsertItem(int index, Series item)
+        {
+            item.Points.Chart = Chart;
+            base.InsertItem(index, item);
         }
     }
 
@@ -136,7 +157,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
         public List<Legend> Legends { get; } = new List<Legend>();
-        public List<Series> Series { get; } = new List<Series>();
+        public SeriesCollection Series { get; }
         public List<Title> Titles { get; } = new List<Title>();
         public Color BorderlineColor { get; set; }
         public ChartDashStyle BorderlineDashStyle { get; set; }
@@ -144,6 +165,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public Chart()
         {
+            Series = new SeriesCollection { Chart = this };
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.ResizeRedraw, true);
         }
 
