@@ -173,7 +173,7 @@ public class FTDI
     /// answers, a second frame follows with the answer as its first data byte. A frame that fails
     /// its checksum is dropped.
     /// </summary>
-    public FT_STATUS Write(byte[] dataBuffer, int numBytesToWrite, ref uint numBytesWritten)
+    public virtual FT_STATUS Write(byte[] dataBuffer, int numBytesToWrite, ref uint numBytesWritten)
     {
         if (!IsOpen)
             return FT_STATUS.FT_INVALID_HANDLE;

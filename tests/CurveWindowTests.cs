@@ -1,4 +1,5 @@
 using System.Linq;
+using DALI_Comm;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -72,6 +73,19 @@ public class CurveWindowTests
             Assert.Equal(10, Get<NumericUpDown>(curve, "MinDimLevelValue").Value);
             Assert.Equal(1.5m, Get<NumericUpDown>(curve, "numericUpDnDimVot").Value);
             Assert.Equal(System.Drawing.Color.DarkGreen, Get<Label>(curve, "errDisplay").BackColor);
+
+            // The max or the min level store lost on the way is shown as a failed write.
+            foreach (byte store in new byte[] { 42, 43 })
+            {
+                LoseFrames(form, f => f[1] == DALI_Packet.DaliCmdType && f[4] == 0xFF && f[5] == store);
+                Click(Get<Button>(curve, "WriteCurveBtn"));
+                Assert.Equal(System.Drawing.Color.DarkRed, Get<Label>(curve, "errDisplay").BackColor);
+            }
+            // A programmer that does not answer the head gets its port closed.
+            LoseFrames(form, f => f[1] == DALI_Packet.QueryVersionType);
+            Click(Get<Button>(curve, "ReadCurveBtn"));
+            Assert.False(Get<UsbPortDevice.FdtiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
+            LoseFrames(form, f => false);
 
             // Back to the gear's wide range for the other jobs.
             Click(Get<Button>(curve, "buttonDefault"));

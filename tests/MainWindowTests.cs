@@ -27,6 +27,9 @@ public class MainWindowTests
             Assert.Equal(0, status);
             form.ProgramerTail(ref status);
         }
+        // A number past the range of an int still sorts by its value.
+        using (CMXRForm form = MainWindow("COM12345678901=FTL,COM9=FT9"))
+            Assert.Equal(new[] { "COM9", "COM12345678901" }, Get<ComboBox>(form, "usbPortCbox").Items.Cast<string>());
     }
 
     [Fact]
@@ -95,6 +98,12 @@ public class MainWindowTests
             Assert.False(powerOn.Checked);
             Assert.False(failure.Checked);
             Assert.Equal(Color.DarkGreen, Get<Label>(form, "errDisplay").BackColor);
+
+            // A programmer that does not answer the head gets the error shown and its port closed.
+            LoseFrames(form, f => f[1] == DALI_Packet.QueryVersionType);
+            Click(Get<Button>(form, "ReadCurveBtn"));
+            Assert.StartsWith("Error 4 : ", Get<ListBox>(form, "listBox").Items.Cast<string>().Last());
+            Assert.False(Get<UsbPortDevice.FdtiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
         }
     }
 
@@ -120,6 +129,32 @@ public class MainWindowTests
             Assert.Equal(3, Get<ComboBox>(form, "FadeTimeCbox").SelectedIndex);
             // Rate item 0 (N/A) is written as rate 1.
             Assert.Equal(1, Get<ComboBox>(form, "FadeRateCbox").SelectedIndex);
+
+            // A store that the gear never gets stops the write and is shown as an error.
+            LoseFrames(form, f => f[1] == DALI_Packet.DaliCmdType && f[4] == 0xFF && f[5] == 45);
+            Click(Get<Button>(form, "WriteCurveBtn"));
+            Assert.StartsWith("Error 6 : ", Get<ListBox>(form, "listBox").Items.Cast<string>().Last());
+            Assert.Equal(Color.DarkRed, Get<Label>(form, "errDisplay").BackColor);
+
+            LoseFrames(form, f => f[1] == DALI_Packet.QueryVersionType);
+            Click(Get<Button>(form, "WriteCurveBtn"));
+            Assert.False(Get<UsbPortDevice.FdtiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
+        }
+    }
+
+    [Fact]
+    public void CommandHelpers_SendAfterSuccessfulHead()
+    {
+        using (CMXRForm form = MainWindow())
+        {
+            Call(form, "DaliCmd_NeedDtr0NoAskButtonFunc", daliCmdEnum.DALI1_STORE_THE_DTR_AS_MAX_LEVEL, (byte)200);
+            Assert.Equal("200", Call(form, "DaliCmd_NoDataNeedAskNoRspButtonFunc", daliCmdEnum.DALI_QUERY_MAX_LEVEL));
+            Assert.Equal("200", Call(form, "DaliCmd_NeedDataNeedAskButtonFunc", daliCmdEnum.DALI_QUERY_MAX_LEVEL, (byte)161));
+            Assert.Equal("200", Call(form, "DaliCmd_NeedAddrNoAskButtonFunc", daliCmdEnum.DALI_QUERY_MAX_LEVEL, (byte)0xFF));
+
+            Call(form, "DaliCmd_NeedDataNoAskButtonFunc", daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, (byte)254);
+            Call(form, "DaliCmd_NoDataNoAskButtonFunc", daliCmdEnum.DALI1_STORE_THE_DTR_AS_MAX_LEVEL);
+            Assert.Equal("254", QueryGear(form, daliCmdEnum.DALI_QUERY_MAX_LEVEL));
         }
     }
 

@@ -21,6 +21,14 @@ public class RulesTests
         frame[5] = 0x65;
         Assert.False(new cysarexCmd_Packet(frame).ChecksumPassFg);
         Assert.False(new cysarexCmd_Packet(frame.Take(5).ToArray()).ChecksumPassFg);
+
+        // A long frame keeps every data byte, built and parsed.
+        byte[] data = Enumerable.Range(0, 254).Select(i => (byte)i).ToArray();
+        cysarexCmd_Packet built = new cysarexCmd_Packet(new byte[] { 0x10, 0x00, 254 }.Concat(data).ToArray(), true);
+        Assert.Equal(data, built.Data);
+        cysarexCmd_Packet parsed = built.GetCmdDataBuffer();
+        Assert.True(parsed.ChecksumPassFg);
+        Assert.Equal(data, parsed.Data);
     }
 
     [Fact]

@@ -35,6 +35,32 @@ static class TestHelpers
         return form;
     }
 
+    // From here on, the window's programmer loses the frames that lost picks out: they reach
+    // neither the bus nor the echo.
+    public static void LoseFrames(CMXRForm form, Func<byte[], bool> lost)
+    {
+        UsbPortDevice.FdtiUsbPortInfo port = Get<UsbPortDevice.FdtiUsbPortInfo>(form, "myFtdiDevice");
+        port.GetType().GetField("myFtdiDevice", Any).SetValue(port, new LossyProgrammer(lost));
+    }
+
+    class LossyProgrammer : FTDI
+    {
+        readonly Func<byte[], bool> lost;
+
+        public LossyProgrammer(Func<byte[], bool> lost)
+        {
+            this.lost = lost;
+        }
+
+        public override FT_STATUS Write(byte[] dataBuffer, int numBytesToWrite, ref uint numBytesWritten)
+        {
+            if (!lost(dataBuffer))
+                return base.Write(dataBuffer, numBytesToWrite, ref numBytesWritten);
+            numBytesWritten = (uint)numBytesToWrite;
+            return FT_STATUS.FT_OK;
+        }
+    }
+
     // Runs an action that opens a modal window; each window that opens is handed to inspect, then
     // closed. Returns the captions of the windows seen.
     public static List<string> WithModal(Action open, Action<Form> inspect = null)

@@ -61,6 +61,7 @@ namespace Dali_ComPort
 
                 usePort.DataBits = databits;
 
+                // The port takes no setting of no stop bits, so any other code gives one.
                 switch (stopbits)
                 {
                     case 1:
@@ -70,15 +71,16 @@ namespace Dali_ComPort
                         usePort.StopBits = System.IO.Ports.StopBits.Two;
                         break;
                     default:
-                        usePort.StopBits = System.IO.Ports.StopBits.None;
+                        usePort.StopBits = System.IO.Ports.StopBits.One;
                         break;
                 }
             }
             catch (Exception)
             {
-                // If any setting is rejected, the port is closed, but settings assigned before the
-                // failing one stay applied.
+                // If any setting is rejected, the port is closed and the caller gets the error;
+                // settings assigned before the failing one stay applied.
                 usePort.Close();
+                throw;
             }
         }
 
@@ -134,7 +136,10 @@ namespace Dali_ComPort
 
                     if (secondLevel == null || !((string)(secondLevel.GetValue("FriendlyName"))).ToUpper().Contains("USB"))  // 이름에 USB가 붙지 않은 COM 포트는 배제함.
                         continue;
-                    string name = (string)root.OpenSubKey(subkey2 + @"\Device Parameters").GetValue("PortName");
+                    // A device without its parameters key names no port and is passed over.
+                    string name = (string)root.OpenSubKey(subkey2 + @"\Device Parameters")?.GetValue("PortName");
+                    if (name == null)
+                        continue;
                     names.Add(name);
                 }
                 // Culture string order puts "COM10" before "COM2".

@@ -97,8 +97,8 @@ namespace DALI_Comm
             /// <summary>
             /// dali1Cmd sets it for codes 42 to 47, 64 to 79 and 128, and for READ MEMORY LOCATION
             /// and WRITE MEMORY LOCATION. dali2Cmd also sets it for codes 35, 36 and 48 and for
-            /// position 276. No side-table row sets it, so after any swap positions 224 to 254 all
-            /// read false here.
+            /// position 276. In the side tables only code 228 of P206 and P207, which stores the DTR,
+            /// sets it.
             /// </summary>
             public bool daliNeedDTR0; /**< true if the command uses DTR0 */
             /// <summary>
@@ -890,7 +890,7 @@ namespace DALI_Comm
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_225,"SET OUTPUT RANGE TO 0–10V ",    "设置输出范围为0-10V",  1 ,225 ,true    ,false,false,true ,false,false,false),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_226,"SWITCH ON INTERNAL PULL-UP ",   "开通内部上拉",  1 ,226 ,true    ,false,false,true ,false,false,false),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_227,"SWITCH OFF INTERNAL PULL-UP ",  "关断内部上拉",  1 ,227 ,true    ,false,false,true ,false,false,false),
-            new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_228,"STORE DTR AS PHYSICAL MINIMUM", "将DTR值存储为物理最小值",  1 ,228 ,true    ,false,false,true ,false,false,false),
+            new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_228,"STORE DTR AS PHYSICAL MINIMUM", "将DTR值存储为物理最小值",  1 ,228 ,true    ,false,false,true ,true ,false,false),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_229,"SELECT DIMMING CURVE ",         "选择调光曲线",  1 ,229 ,true    ,false,false,true ,false,false,false),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_230,"RESET CONVERTER SETTINGS ",     "重置转换装置设置",  1 ,230 ,true    ,false,false,true ,false,false,false),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_231,"APPLICATION EXTENDED CMD 231",  "应用扩展指令231",   1 ,231 ,true    ,false,false,false,false,false,true),
@@ -932,7 +932,7 @@ namespace DALI_Comm
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_225,"ENABLE CURRENT PROTECTOR",      "启用电流保护器",  1 ,225 ,true    ,false,false,true ,false,false,false),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_226,"DISABLE CURRENT PROTECTOR",     "禁用电流保护器",  1 ,226 ,true    ,false,false,true ,false,false,false),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_227,"SELECT DIMMING CURVE",          "选择调光曲线",  1 ,227 ,true    ,false,false,true ,false,false,false),
-            new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_228,"STORE DTR AS FAST FADE TIME",   "将DTR值存储为快速渐变时间",  1 ,228 ,true    ,false,false,true ,false,false,false),
+            new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_228,"STORE DTR AS FAST FADE TIME",   "将DTR值存储为快速渐变时间",  1 ,228 ,true    ,false,false,true ,true ,false,false),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_229,"APPLICATION EXTENDED CMD 229",  "应用扩展指令229",  1 ,229 ,true    ,false,false,false,false,false,true),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_230,"APPLICATION EXTENDED CMD 230",  "应用扩展指令230",  1 ,230 ,true    ,false,false,false,false,false,true),
             new daliCmd_st(daliCmdEnum.DALI_APP_EXTENDED_231,"APPLICATION EXTENDED CMD 231",  "应用扩展指令231",  1 ,231 ,true    ,false,false,false,false,false,true),

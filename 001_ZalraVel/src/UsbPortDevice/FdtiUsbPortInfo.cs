@@ -189,6 +189,12 @@ namespace UsbPortDevice
             try
             {
                 PortName = comName;
+                // Opens here only when the handle is not already open, using the PortName stored
+                // above, so that the settings below reach the adapter.
+                if (!myFtdiDevice.IsOpen)
+                {
+                    this.Open();
+                }
                 // Set the baud rate for the device.
                 myFtdiDevice.SetBaudRate(Bdrate);
                 //Switch on the RTS line for the port.
@@ -250,12 +256,6 @@ namespace UsbPortDevice
                     default:
                         stopbits1 = FTDI.FT_STOP_BITS.FT_STOP_BITS_1;
                         break;
-                }
-                // Opens here only when the handle is not already open, using the PortName stored
-                // above.
-                if (!myFtdiDevice.IsOpen)
-                {
-                    this.Open();
                 }
                 // Set the data characteristics for the device.
                 status = myFtdiDevice.SetDataCharacteristics(databits1, stopbits1, pByte);

@@ -45,11 +45,11 @@ namespace UsbPortDevice
                             strNumB += seqB[ctB];
                             ctB++;
                         }
-                        // A digit run beyond Int32 range makes Parse throw OverflowException. Runs
-                        // with equal values, such as "07" and "7", do not decide the order, and
-                        // scanning goes on after each run.
-                        int numA = Int32.Parse(strNumA);
-                        int numB = Int32.Parse(strNumB);
+                        // A digit run of any length is parsed whole. Runs with equal values, such
+                        // as "07" and "7", do not decide the order, and scanning goes on after
+                        // each run.
+                        System.Numerics.BigInteger numA = System.Numerics.BigInteger.Parse(strNumA);
+                        System.Numerics.BigInteger numB = System.Numerics.BigInteger.Parse(strNumB);
                         if (numA > numB)
                         {
                             return 1;
@@ -76,7 +76,15 @@ namespace UsbPortDevice
                 }
 
                 //文字のチェックが回り終えた時点で、残りが長い方が大
-                if (seqA.Length == seqB.Length)
+                if (seqA.Length - ctA < seqB.Length - ctB)
+                {
+                    return -1;
+                }
+                else if (seqA.Length - ctA > seqB.Length - ctB)
+                {
+                    return 1;
+                }
+                else if (seqA.Length == seqB.Length)
                 {
                     return 0;
                 }

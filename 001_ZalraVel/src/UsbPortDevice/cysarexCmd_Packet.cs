@@ -53,7 +53,7 @@ namespace UsbPortDevice
             // are ignored.
             try
             {
-                byte count = 0;
+                int count = 0;
                 Head = receDataArr[count++];
                 Type = receDataArr[count++];
                 Address = receDataArr[count++];
@@ -94,7 +94,7 @@ namespace UsbPortDevice
                 // Non-hex characters make the conversion throw, and the catch turns that into a
                 // failed check.
                 byte[] receDataArr = strToToHexByte(receDataStr);
-                byte count = 0;
+                int count = 0;
                 Head = receDataArr[count++];
                 Type = receDataArr[count++];
                 Address = receDataArr[count++];
@@ -128,7 +128,7 @@ namespace UsbPortDevice
         {
             // The input starts at the type byte, with no head, checksum or tail bytes. There is no
             // try here, so a short array throws to the caller.
-            byte count = 0;
+            int count = 0;
             Head = 0x3A;
             Type = sendDataArr[count++];
             Address = sendDataArr[count++];
@@ -149,7 +149,7 @@ namespace UsbPortDevice
         {
             byte[] sendDataArr = strToToHexByte(sendDataStr);
            
-            byte count = 0;
+            int count = 0;
             Head = 0x3A;
             Type = sendDataArr[count++];
             Address = sendDataArr[count++];
@@ -212,10 +212,10 @@ namespace UsbPortDevice
         public byte[] strToToHexByte(string hexString)
         {
             // Spaces are removed first, so "3A 01" and "3A01" both give {0x3A, 0x01}. An odd digit
-            // count gets a trailing space appended to pair with the last digit.
+            // count gets a 0 put before the last digit, which then stands as a byte of its own.
             hexString = hexString.Replace(" ", "");
             if ((hexString.Length % 2) != 0)
-                hexString += " ";
+                hexString = hexString.Insert(hexString.Length - 1, "0");
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
                 returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);

@@ -650,6 +650,7 @@ namespace ZalraVel
             ProgramerHead(ref responseStatus);
 
             //传输DALI指令
+            if (responseStatus == 0) responseStatus = 0xFF;
             DaliCommandDownLoad(1, cmd_nr, 0x00, 0x00, ref responseStatus);
 
             ProgramerTail(ref responseStatus);
@@ -685,6 +686,7 @@ namespace ZalraVel
             ProgramerHead(ref responseStatus);
 
             //传输DALI指令
+            if (responseStatus == 0) responseStatus = 0xFF;
             DaliCommandDownLoad(2, daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, 0x00, daliCommandData, ref responseStatus);
             DaliCommandDownLoad(1, cmd_nr, 0x00, 0x00, ref responseStatus);
 
@@ -718,6 +720,7 @@ namespace ZalraVel
             ProgramerHead(ref responseStatus);
 
             //传输DALI指令
+            if (responseStatus == 0) responseStatus = 0xFF;
             string daliAskValue = DaliCommandDownLoad(1, cmd_nr, 0x00, 0x00, ref responseStatus);
 
             // With no answer (14), the tail still sends the success end frame and shows green, but
@@ -741,6 +744,7 @@ namespace ZalraVel
             ProgramerHead(ref responseStatus);
 
             //传输DALI指令
+            if (responseStatus == 0) responseStatus = 0xFF;
             string daliAskValue = DaliCommandDownLoad(2, cmd_nr, 0x00, daliCommandData, ref responseStatus);
 
             if (responseStatus == 14)       //针对通讯状态，如果程序返回无响应指令，可以强制写入16，以代表指令正常响应就可以了
@@ -761,6 +765,7 @@ namespace ZalraVel
             ProgramerHead(ref responseStatus);
 
             //传输DALI指令
+            if (responseStatus == 0) responseStatus = 0xFF;
             string daliAskValue = DaliCommandDownLoad(3, cmd_nr, daliCommandAddr, 0x00, ref responseStatus);
 
             ProgramerTail(ref responseStatus);
@@ -1093,11 +1098,12 @@ namespace ZalraVel
             isPortWorking = false;
             ProgramerHead(ref responseStatus);
 
-            // Only 0 means the head succeeded. Returning here leaves the button enabled and does
-            // not call the tail.
+            // Only 0 means the head succeeded. Returning here leaves the button enabled; the tail
+            // shows the error and closes a port that the head opened.
             if (responseStatus != 0)     //没有成功配置成功！
             {
                 errDisplay.BackColor = Color.DarkRed;
+                ProgramerTail(ref responseStatus);
                 return;
             }
 
@@ -1225,6 +1231,7 @@ namespace ZalraVel
             if (responseStatus != 0)     //没有成功配置成功！
             {
                 errDisplay.BackColor = Color.DarkRed;
+                ProgramerTail(ref responseStatus);
                 return;
             }
 
@@ -1296,11 +1303,19 @@ namespace ZalraVel
                 DaliCommandDownLoad(2, daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, 0x00, writeValue, ref responseStatus);
                 // The store command takes its value from DTR0, so it must follow the load above.
                 DaliCommandDownLoad(1, AskIndex[i], 0x00, 0x00, ref responseStatus);
+
+                // A failed pair ends the writes, so the tail reports its status.
+                if (responseStatus < 0x10)
+                    break;
             }
 
+            // The tail turns the indicator red for a failed write, and only a write that went
+            // through is shown green.
+            bool writeSucceeded = (responseStatus >= 0x10);
             ProgramerTail(ref responseStatus);
 
-            errDisplay.BackColor = Color.DarkGreen;
+            if (writeSucceeded)
+                errDisplay.BackColor = Color.DarkGreen;
 
             //显示
             WriteCurveBtn.Enabled = true;

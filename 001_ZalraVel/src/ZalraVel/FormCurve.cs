@@ -437,11 +437,12 @@ namespace ZalraVel
             bool tmp_result = false;
             byte temp = 0xff;
             mainfrm.ProgramerHead(ref temp);
-            // A non-zero status from ProgramerHead aborts before the button is disabled and
-            // without calling ProgramerTail.
+            // A non-zero status from ProgramerHead aborts before the button is disabled; the tail
+            // shows the error and closes a port that the head opened.
             if (temp != 0)
             {
                 errDisplay.BackColor = Color.DarkRed;
+                mainfrm.ProgramerTail(ref temp);
                 return;
             }
             ReadCurveBtn.Enabled = false;
@@ -614,6 +615,7 @@ namespace ZalraVel
             {
 
                 errDisplay.BackColor = Color.DarkRed;
+                mainfrm.ProgramerTail(ref temp);
                 return;
             }
 
@@ -649,7 +651,7 @@ namespace ZalraVel
             tmpbyte = byte.Parse(MaxDimLevelValue.Value.ToString());
             // Max level is written in two steps: the value is loaded into DTR0 first, and the
             // store command then copies DTR0 into the max level. A status of 0x10 or more after
-            // each step is treated as success.
+            // each step is treated as success, and the store's status decides the result.
             mainfrm.DaliCommandDownLoad(2, DALI_Comm.daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, 0, tmpbyte, ref temp);
             if (temp >= 0x10)
             {
@@ -660,6 +662,8 @@ namespace ZalraVel
 
                     tmp_result = true;
                 }
+                else
+                    tmp_result = false;
             }   //  End  保存最大调光输出成功
             // The min level and minimum voltage are sent only after the max store succeeded; they
             // use the same DTR0-then-store sequence.
@@ -674,11 +678,14 @@ namespace ZalraVel
                 {
                     tmp_result = true;
                 }
+                // A failed load leaves its status, so the store is skipped and fails as well.
                 mainfrm.DaliCommandDownLoad(1, tmp_cmd, 0, 0, ref temp);
                 if (temp >= 0x10)
                 {
                     tmp_result = true;
                 }
+                else
+                    tmp_result = false;
                 if (tmp_result)
                 {
                     temp = 0xff;

@@ -52,7 +52,7 @@ namespace ZalraVel
         {
             int Sum = 0;
 
-            byte Datacnt = 0;
+            int Datacnt = 0;
 
             if (inDataByteArr[0] == 0)
             {
@@ -65,19 +65,19 @@ namespace ZalraVel
             }
 
             // The start byte is stored as read; it is not part of the checksum and is not checked.
-            ASC = inDataByteArr[(byte)Datacnt++];
-            SSC = inDataByteArr[(byte)Datacnt++];
-            Address = inDataByteArr[(byte)Datacnt++];
-            Length = inDataByteArr[(byte)Datacnt++];
+            ASC = inDataByteArr[Datacnt++];
+            SSC = inDataByteArr[Datacnt++];
+            Address = inDataByteArr[Datacnt++];
+            Length = inDataByteArr[Datacnt++];
 
             for (byte i = 0; i < Length; i++)
             {
-                this.Data.Add(inDataByteArr[(byte)Datacnt++]);
+                this.Data.Add(inDataByteArr[Datacnt++]);
             }
 
-            ESC = inDataByteArr[(byte)Datacnt++];
-            Tail1 = inDataByteArr[(byte)Datacnt++];
-            Tail2 = inDataByteArr[(byte)Datacnt];
+            ESC = inDataByteArr[Datacnt++];
+            Tail1 = inDataByteArr[Datacnt++];
+            Tail2 = inDataByteArr[Datacnt];
 
             //Calc SUM
             Sum = 0;
@@ -114,11 +114,11 @@ namespace ZalraVel
         public static byte[] strToToHexByte(string hexString)
         {
             // Spaces are removed first, so "0A 1B" and "0A1B" both give {0x0A, 0x1B}, each pair of
-            // characters being parsed as base 16.
+            // characters being parsed as base 16. An odd last digit stands as a byte of its own.
             hexString = hexString.Replace(" ", "");
             if ((hexString.Length % 2) != 0)
             {
-                hexString += " ";
+                hexString = hexString.Insert(hexString.Length - 1, "0");
             }
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
@@ -282,8 +282,8 @@ namespace ZalraVel
                         j++;
                     }
 
-                    var result1 = int.Parse(s1_number);
-                    var result2 = int.Parse(s2_number);
+                    var result1 = System.Numerics.BigInteger.Parse(s1_number);
+                    var result2 = System.Numerics.BigInteger.Parse(s2_number);
 
                     // Equal numbers fall through and the loop resumes after both runs, which may
                     // have used different numbers of characters.
@@ -310,7 +310,16 @@ namespace ZalraVel
                     j++;
                 }
             }
-            // Some text remaining
+            // Some text remaining: the string with more characters left is the larger; with as
+            // many left, the longer whole string is.
+            if (arr1.Length - i < arr2.Length - j)
+            {
+                return -1;
+            }
+            if (arr1.Length - i > arr2.Length - j)
+            {
+                return 1;
+            }
             if (arr1.Length == arr2.Length)
             {
                 return 0;
