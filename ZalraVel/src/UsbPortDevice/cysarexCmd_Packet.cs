@@ -93,7 +93,7 @@ namespace UsbPortDevice
             {
                 // Non-hex characters make the conversion throw, and the catch turns that into a
                 // failed check.
-                byte[] receDataArr = strToToHexByte(receDataStr);
+                byte[] receDataArr = strToHexByte(receDataStr);
                 int count = 0;
                 Head = receDataArr[count++];
                 Type = receDataArr[count++];
@@ -147,7 +147,7 @@ namespace UsbPortDevice
 
         public cysarexCmd_Packet(string sendDataStr, bool IsCmdData)
         {
-            byte[] sendDataArr = strToToHexByte(sendDataStr);
+            byte[] sendDataArr = strToHexByte(sendDataStr);
            
             int count = 0;
             Head = 0x3A;
@@ -209,7 +209,7 @@ namespace UsbPortDevice
             return cmdDataList.ToArray();
         }
 
-        public byte[] strToToHexByte(string hexString)
+        public byte[] strToHexByte(string hexString)
         {
             // Spaces are removed first, so "3A 01" and "3A01" both give {0x3A, 0x01}. An odd digit
             // count gets a 0 put before the last digit, which then stands as a byte of its own.

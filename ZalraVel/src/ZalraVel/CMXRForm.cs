@@ -777,7 +777,7 @@ namespace ZalraVel
         /// as data with the enable command, followed by the command itself. With IsSendTwice set,
         /// plus the table's own repeat flag, the command can go out up to four times.
         /// </summary>
-        public void DaliCmd_DTextendConifgButtonFunc(daliCmdEnum cmd_nr, byte deviceId, bool IsSendTwice)
+        public void DaliCmd_DTextendConfigButtonFunc(daliCmdEnum cmd_nr, byte deviceId, bool IsSendTwice)
         {
             byte responseStatus = 0xFF;
 
@@ -793,7 +793,7 @@ namespace ZalraVel
         /// Loads DTR0 first, then the device-type enable, then sends the extended command twice.
         /// The status is local and is not returned, so failures are not reported to the caller.
         /// </summary>
-        public void DaliCmd_DTextendConifgNeedDTR0ButtonFunc(daliCmdEnum cmd_nr, byte deviceId, byte daliCommandData)
+        public void DaliCmd_DTextendConfigNeedDTR0ButtonFunc(daliCmdEnum cmd_nr, byte deviceId, byte daliCommandData)
         {
             byte responseStatus = 0xFF;
 

@@ -70,11 +70,11 @@ namespace ZalraVel
         /// InitializeComponent must run first, because the controls it creates are used by every
         /// other member; the language captions are applied later, in the Load handler.
         /// </summary>
-        public FormCurve(string langtmp, CMXRForm temp)
+        public FormCurve(string langtmp, CMXRForm mainForm)
         {
             InitializeComponent();
             langstr = langtmp;
-            mainfrm = temp;
+            mainfrm = mainForm;
         }
 
         /// <summary>
@@ -435,14 +435,14 @@ namespace ZalraVel
         private void ReadCurveBtn_Click(object sender, EventArgs e)
         {
             bool tmp_result = false;
-            byte temp = 0xff;
-            mainfrm.ProgramerHead(ref temp);
+            byte responseStatus = 0xff;
+            mainfrm.ProgramerHead(ref responseStatus);
             // A non-zero status from ProgramerHead aborts before the button is disabled; the tail
             // shows the error and closes a port that the head opened.
-            if (temp != 0)
+            if (responseStatus != 0)
             {
                 errDisplay.BackColor = Color.DarkRed;
-                mainfrm.ProgramerTail(ref temp);
+                mainfrm.ProgramerTail(ref responseStatus);
                 return;
             }
             ReadCurveBtn.Enabled = false;
@@ -458,7 +458,7 @@ namespace ZalraVel
             };
             for (int i = 0; i < tmp_arr.Length; i++)
             {
-                temp = 0xff;
+                responseStatus = 0xff;
                 tmp_result = false;
                 strtmp = mainfrm.DaliCmd_DTextendQueryButtonFunc(tmp_arr[i], 5);
                 switch (tmp_arr[i])
@@ -513,7 +513,7 @@ namespace ZalraVel
             }   //  END for extend
             if (tmp_result)
             {
-                temp = 0xff;
+                responseStatus = 0xff;
                 DALI_Comm.daliCmdEnum[] tmp_arr2 = { DALI_Comm.daliCmdEnum.DALI_QUERY_MAX_LEVEL, DALI_Comm.daliCmdEnum.DALI_QUERY_MIN_LEVEL, };
                 for (int i = 0; i < tmp_arr2.Length; i++)
                 {
@@ -521,7 +521,7 @@ namespace ZalraVel
                     switch (tmp_arr2[i])
                     {
                         case DALI_Comm.daliCmdEnum.DALI_QUERY_MAX_LEVEL:
-                            strtmp = mainfrm.DaliCommandDownLoad(1, DALI_Comm.daliCmdEnum.DALI_QUERY_MAX_LEVEL, 0, 0, ref temp);
+                            strtmp = mainfrm.DaliCommandDownLoad(1, DALI_Comm.daliCmdEnum.DALI_QUERY_MAX_LEVEL, 0, 0, ref responseStatus);
                             if (System.Text.RegularExpressions.Regex.IsMatch(strtmp, @"^\d{1,3}$"))    //  判断是否是数字
                             {
                                 Int16 tmpi = Convert.ToInt16(strtmp);
@@ -535,7 +535,7 @@ namespace ZalraVel
                             }   //  End 最大调光等级
                             break;
                         case DALI_Comm.daliCmdEnum.DALI_QUERY_MIN_LEVEL:
-                            strtmp = mainfrm.DaliCommandDownLoad(1, DALI_Comm.daliCmdEnum.DALI_QUERY_MIN_LEVEL, 0, 0, ref temp);
+                            strtmp = mainfrm.DaliCommandDownLoad(1, DALI_Comm.daliCmdEnum.DALI_QUERY_MIN_LEVEL, 0, 0, ref responseStatus);
                             if (System.Text.RegularExpressions.Regex.IsMatch(strtmp, @"^\d{1,3}$"))    //  判断是否是数字
                             {
                                 Int16 tmpi = Convert.ToInt16(strtmp);
@@ -575,7 +575,7 @@ namespace ZalraVel
 
             // Reached on every path once ProgramerHead has succeeded, so the head and tail calls
             // stay paired.
-            mainfrm.ProgramerTail(ref temp);
+            mainfrm.ProgramerTail(ref responseStatus);
             ReadCurveBtn.Enabled = true;
             ReadCurveBtn.Focus();
         }
@@ -608,14 +608,14 @@ namespace ZalraVel
 
             }
             bool tmp_result = false;
-            byte temp = 0xff;
-            mainfrm.ProgramerHead(ref temp);
+            byte responseStatus = 0xff;
+            mainfrm.ProgramerHead(ref responseStatus);
 
-            if (temp != 0)
+            if (responseStatus != 0)
             {
 
                 errDisplay.BackColor = Color.DarkRed;
-                mainfrm.ProgramerTail(ref temp);
+                mainfrm.ProgramerTail(ref responseStatus);
                 return;
             }
 
@@ -630,34 +630,34 @@ namespace ZalraVel
             {
                 tmpbyte = 0x01;
             }
-            mainfrm.DaliCmd_DTextendConifgNeedDTR0ButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_229, 5, tmpbyte);
+            mainfrm.DaliCmd_DTextendConfigNeedDTR0ButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_229, 5, tmpbyte);
 
             //  0-10V / 1-10V      0-10V---> 0xe1     1-10V--->0xe0
             if (radioButZtoTen.Checked)
             {
-                mainfrm.DaliCmd_DTextendConifgButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_225, 5, true);
+                mainfrm.DaliCmd_DTextendConfigButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_225, 5, true);
             }
             else
             {
-                mainfrm.DaliCmd_DTextendConifgButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_224, 5, true);
+                mainfrm.DaliCmd_DTextendConfigButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_224, 5, true);
             }
 
             //  物理最小输出
             tmpbyte = byte.Parse(numericUpDnPHM.Value.ToString());
-            mainfrm.DaliCmd_DTextendConifgNeedDTR0ButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_228, 5, tmpbyte);
+            mainfrm.DaliCmd_DTextendConfigNeedDTR0ButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_228, 5, tmpbyte);
 
-            temp = 0xff;
+            responseStatus = 0xff;
             DALI_Comm.daliCmdEnum tmp_cmd = DALI_Comm.daliCmdEnum.DALI1_STORE_THE_DTR_AS_MAX_LEVEL;
             tmpbyte = byte.Parse(MaxDimLevelValue.Value.ToString());
             // Max level is written in two steps: the value is loaded into DTR0 first, and the
             // store command then copies DTR0 into the max level. A status of 0x10 or more after
             // each step is treated as success, and the store's status decides the result.
-            mainfrm.DaliCommandDownLoad(2, DALI_Comm.daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, 0, tmpbyte, ref temp);
-            if (temp >= 0x10)
+            mainfrm.DaliCommandDownLoad(2, DALI_Comm.daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, 0, tmpbyte, ref responseStatus);
+            if (responseStatus >= 0x10)
             {
                 tmp_result = true;
-                mainfrm.DaliCommandDownLoad(1, tmp_cmd, 0, 0, ref temp);
-                if (temp >= 0x10)
+                mainfrm.DaliCommandDownLoad(1, tmp_cmd, 0, 0, ref responseStatus);
+                if (responseStatus >= 0x10)
                 {
 
                     tmp_result = true;
@@ -669,18 +669,18 @@ namespace ZalraVel
             // use the same DTR0-then-store sequence.
             if (tmp_result)
             {
-                temp = 0xff;
+                responseStatus = 0xff;
                 tmp_cmd = DALI_Comm.daliCmdEnum.DALI1_STORE_THE_DTR_AS_MIN_LEVEL;
                 tmpbyte = byte.Parse(MinDimLevelValue.Value.ToString());
-                mainfrm.DaliCommandDownLoad(2, DALI_Comm.daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, 0, tmpbyte, ref temp);
+                mainfrm.DaliCommandDownLoad(2, DALI_Comm.daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, 0, tmpbyte, ref responseStatus);
 
-                if (temp >= 0x10)
+                if (responseStatus >= 0x10)
                 {
                     tmp_result = true;
                 }
                 // A failed load leaves its status, so the store is skipped and fails as well.
-                mainfrm.DaliCommandDownLoad(1, tmp_cmd, 0, 0, ref temp);
-                if (temp >= 0x10)
+                mainfrm.DaliCommandDownLoad(1, tmp_cmd, 0, 0, ref responseStatus);
+                if (responseStatus >= 0x10)
                 {
                     tmp_result = true;
                 }
@@ -688,12 +688,12 @@ namespace ZalraVel
                     tmp_result = false;
                 if (tmp_result)
                 {
-                    temp = 0xff;
+                    responseStatus = 0xff;
                     // Volts are converted back to twentieths and truncated by the byte cast. For
                     // example, 1.5 V is sent as 30 and 10 V as 200, the inverse of the read
                     // handler's division by 20.
                     tmpbyte = (byte)((double)numericUpDnDimVot.Value * 20.0);
-                    mainfrm.DaliCmd_DTextendConifgNeedDTR0ButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_236, 5, tmpbyte);
+                    mainfrm.DaliCmd_DTextendConfigNeedDTR0ButtonFunc(DALI_Comm.daliCmdEnum.DALI_APP_EXTENDED_236, 5, tmpbyte);
                 }
             }   //  End 保存最小值
             if (tmp_result)
@@ -701,7 +701,7 @@ namespace ZalraVel
             else
                 errDisplay.BackColor = Color.DarkRed;
 
-            mainfrm.ProgramerTail(ref temp);
+            mainfrm.ProgramerTail(ref responseStatus);
             WriteCurveBtn.Enabled = true;
             WriteCurveBtn.Focus();
         }

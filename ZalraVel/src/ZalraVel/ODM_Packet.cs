@@ -111,7 +111,7 @@ namespace ZalraVel
         /// </summary>
         /// <param name="hexString">十/十六進位數值（如輸入：'1'(49), 'A'(41)等)</param>
         /// <returns></returns>
-        public static byte[] strToToHexByte(string hexString)
+        public static byte[] strToHexByte(string hexString)
         {
             // Spaces are removed first, so "0A 1B" and "0A1B" both give {0x0A, 0x1B}, each pair of
             // characters being parsed as base 16. An odd last digit stands as a byte of its own.
