@@ -16,11 +16,8 @@ namespace UsbPortDevice
             // end.
             if (x != null && y != null)
             {
-                string strA = (string)x;
-                string strB = (string)y;
-
-                char[] seqA = strA.ToCharArray();
-                char[] seqB = strB.ToCharArray();
+                char[] seqA = x.ToCharArray();
+                char[] seqB = y.ToCharArray();
 
                 int ctA = 0;
                 int ctB = 0;

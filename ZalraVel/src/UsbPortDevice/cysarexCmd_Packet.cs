@@ -137,7 +137,7 @@ namespace UsbPortDevice
             {
                 Data.Add(sendDataArr[count++]);
             }
-            ESC = GetCheckSum(); ;
+            ESC = GetCheckSum();
             Tail1 = 0x0D;
             Tail2 = 0x0A;
            
@@ -158,7 +158,7 @@ namespace UsbPortDevice
             {
                 Data.Add(sendDataArr[count++]);
             }
-            ESC = GetCheckSum(); ;
+            ESC = GetCheckSum();
             Tail1 = 0x0D;
             Tail2 = 0x0A;
             this.ChecksumPassFg = true;

@@ -432,7 +432,7 @@ namespace ZalraVel
 
             
             //不管前面有没有出错，最后的状态通信结果都返回
-            if (responseStatus == 16) return response.ToString();
+            if (responseStatus == 16) return response;
             else if (responseStatus == 15) return "Invalid";
             else if (responseStatus == 14) return "NoData";
             else return "Errors";
@@ -498,7 +498,7 @@ namespace ZalraVel
 
             //不管前面有没有出错，最后的状态通信结果都返回
             if (responseStatus == 16)
-                return response.ToString();
+                return response;
             else if (responseStatus == 15)
                 return "Invalid";
             else if (responseStatus == 14)
@@ -524,7 +524,7 @@ namespace ZalraVel
 
             //不管前面有没有出错，最后的状态通信结果都返回
             if (responseStatus == 16)
-                return response.ToString();
+                return response;
             else if (responseStatus == 15)
                 return "Invalid";
             else if (responseStatus == 14)

@@ -7,7 +7,6 @@
  * bus traffic in ProgramerHead and ProgramerTail on the main form, and colour errDisplay dark
  * green on success or dark red on failure.
  */
-using ZalraVel;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -499,7 +498,7 @@ namespace ZalraVel
                         {
                             // The raw reply is in twentieths of a volt. For example, 30 becomes
                             // 1.5 V, and anything above 200 is clamped to the box maximum of 10.
-                            double tmpd = ((double)Convert.ToInt16(strtmp) / (double)20);
+                            double tmpd = ((double)Convert.ToInt16(strtmp) / 20);
                             if (tmpd > 10)
                                 numericUpDnDimVot.Value = 10;
                             else

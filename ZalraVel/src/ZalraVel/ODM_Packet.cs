@@ -257,11 +257,9 @@ namespace ZalraVel
             {
                 throw new ArgumentException("Parameters can't be null");
             }
-            var s1 = x;
-            var s2 = y;
             // Get the character array
-            var arr1 = s1.ToCharArray();
-            var arr2 = s2.ToCharArray();
+            var arr1 = x.ToCharArray();
+            var arr2 = y.ToCharArray();
 
             int i = 0, j = 0;
             while (i < arr1.Length && j < arr2.Length)
