@@ -253,43 +253,43 @@ public class FTDI
             }
 
             int deviceType = enabledDeviceType;
-            if (data < 212)
+            if (data < (byte)daliCmdEnum.DALI_RESERVED_212)
                 enabledDeviceType = -1;
             switch (data)
             {
-                case 42: maxLevel = dtr0; return -1;
-                case 43: minLevel = dtr0; return -1;
-                case 44: systemFailureLevel = dtr0; return -1;
-                case 45: powerOnLevel = dtr0; return -1;
-                case 46: fadeTime = Math.Min(dtr0, (byte)15); return -1;
-                case 47: fadeRate = Math.Min(dtr0, (byte)15); return -1;
-                case 154: return physicalMinLevel;
-                case 157: return dtr2;
-                case 160: return actualLevel;
-                case 161: return maxLevel;
-                case 162: return minLevel;
-                case 163: return powerOnLevel;
-                case 164: return systemFailureLevel;
-                case 165: return (fadeTime << 4) | fadeRate;
+                case (byte)daliCmdEnum.DALI1_STORE_THE_DTR_AS_MAX_LEVEL: maxLevel = dtr0; return -1;
+                case (byte)daliCmdEnum.DALI1_STORE_THE_DTR_AS_MIN_LEVEL: minLevel = dtr0; return -1;
+                case (byte)daliCmdEnum.DALI1_STORE_THE_DTR_AS_SYSTEM_FAILURE_LEVEL: systemFailureLevel = dtr0; return -1;
+                case (byte)daliCmdEnum.DALI1_STORE_THE_DTR_AS_POWER_ON_LEVEL: powerOnLevel = dtr0; return -1;
+                case (byte)daliCmdEnum.DALI1_STORE_THE_DTR_AS_FADE_TIME: fadeTime = Math.Min(dtr0, (byte)15); return -1;
+                case (byte)daliCmdEnum.DALI1_STORE_THE_DTR_AS_FADE_RATE: fadeRate = Math.Min(dtr0, (byte)15); return -1;
+                case (byte)daliCmdEnum.DALI_QUERY_PHYSICAL_MINIMUM_LEVEL: return physicalMinLevel;
+                case (byte)daliCmdEnum.DALI_QUERY_CONTENT_DTR2: return dtr2;
+                case (byte)daliCmdEnum.DALI_QUERY_ACTUAL_LEVEL: return actualLevel;
+                case (byte)daliCmdEnum.DALI_QUERY_MAX_LEVEL: return maxLevel;
+                case (byte)daliCmdEnum.DALI_QUERY_MIN_LEVEL: return minLevel;
+                case (byte)daliCmdEnum.DALI_QUERY_POWER_ON_LEVEL: return powerOnLevel;
+                case (byte)daliCmdEnum.DALI_QUERY_SYSTEM_FAILURE_LEVEL: return systemFailureLevel;
+                case (byte)daliCmdEnum.DALI_QUERY_FADE_TIME_FADE_RATE: return (fadeTime << 4) | fadeRate;
             }
             if (deviceType == 100)
             {
-                if (data == 212) e2prom[dtr1] = dtr2;
-                if (data == 213) dtr2 = e2prom[dtr1];
-                if (data == 214) dtr2 = userId[dtr1];
+                if (data == (byte)daliCmdEnum.DALI_RESERVED_212) e2prom[dtr1] = dtr2;
+                if (data == (byte)daliCmdEnum.DALI_RESERVED_213) dtr2 = e2prom[dtr1];
+                if (data == (byte)daliCmdEnum.DALI_RESERVED_214) dtr2 = userId[dtr1];
             }
             if (deviceType == 5)
             {
                 switch (data)
                 {
-                    case 224: outputRange0To10V = false; break;
-                    case 225: outputRange0To10V = true; break;
-                    case 228: physicalMinLevel = dtr0; break;
-                    case 229: dimmingCurve = dtr0; break;
-                    case 236: minVoltage = dtr0; break;
-                    case 238: return dimmingCurve;
-                    case 242: return outputRange0To10V ? 1 : 0;
-                    case 253: return minVoltage;
+                    case (byte)daliCmdEnum.DALI_APP_EXTENDED_224: outputRange0To10V = false; break;
+                    case (byte)daliCmdEnum.DALI_APP_EXTENDED_225: outputRange0To10V = true; break;
+                    case (byte)daliCmdEnum.DALI_APP_EXTENDED_228: physicalMinLevel = dtr0; break;
+                    case (byte)daliCmdEnum.DALI_APP_EXTENDED_229: dimmingCurve = dtr0; break;
+                    case (byte)daliCmdEnum.DALI_APP_EXTENDED_236: minVoltage = dtr0; break;
+                    case (byte)daliCmdEnum.DALI_APP_EXTENDED_238: return dimmingCurve;
+                    case (byte)daliCmdEnum.DALI_APP_EXTENDED_242: return outputRange0To10V ? 1 : 0;
+                    case (byte)daliCmdEnum.DALI_APP_EXTENDED_253: return minVoltage;
                 }
             }
             return -1;
