@@ -1,7 +1,7 @@
 /*
- * Stand-in for the FTDI D2XX driver wrapper that UsbPortDevice/FdtiUsbPortInfo.cs calls; the real
+ * Stand-in for the FTDI D2XX driver wrapper that UsbPortDevice/FtdiUsbPortInfo.cs calls; the real
  * driver and the USB programmer behind it are a device that is not to be had here. It holds only
- * the members FdtiUsbPortInfo calls. Behind it stands one simulated programmer with one DALI
+ * the members FtdiUsbPortInfo calls. Behind it stands one simulated programmer with one DALI
  * control gear, both answering from their own state. The attached programmers come from the
  * environment setting FTDI_STUB_PORTS, a comma-separated list of COM=serial pairs; it defaults to
  * "COM3=FTSIM001", and a value with no pair, such as "none", means that no programmer is attached.

@@ -84,7 +84,7 @@ public class CurveWindowTests
             // A programmer that does not answer the head gets its port closed.
             LoseFrames(form, f => f[1] == DALI_Packet.QueryVersionType);
             Click(Get<Button>(curve, "ReadCurveBtn"));
-            Assert.False(Get<UsbPortDevice.FdtiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
+            Assert.False(Get<UsbPortDevice.FtdiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
             LoseFrames(form, f => false);
 
             // Back to the gear's wide range for the other jobs.

@@ -103,7 +103,7 @@ public class MainWindowTests
             LoseFrames(form, f => f[1] == DALI_Packet.QueryVersionType);
             Click(Get<Button>(form, "ReadCurveBtn"));
             Assert.StartsWith("Error 4 : ", Get<ListBox>(form, "listBox").Items.Cast<string>().Last());
-            Assert.False(Get<UsbPortDevice.FdtiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
+            Assert.False(Get<UsbPortDevice.FtdiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
         }
     }
 
@@ -138,7 +138,7 @@ public class MainWindowTests
 
             LoseFrames(form, f => f[1] == DALI_Packet.QueryVersionType);
             Click(Get<Button>(form, "WriteCurveBtn"));
-            Assert.False(Get<UsbPortDevice.FdtiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
+            Assert.False(Get<UsbPortDevice.FtdiUsbPortInfo>(form, "myFtdiDevice").IsPortOpen());
         }
     }
 

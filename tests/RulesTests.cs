@@ -58,7 +58,7 @@ public class RulesTests
             Assert.Equal("OK", form.DaliCommandDownLoad(2, daliCmdEnum.DALI_DATA_TRANSFER_REGISTER_0, 0, 1, ref status));
             Assert.Equal(16, status);
             // Once a chain has failed, later steps send nothing.
-            status = (byte)FDTIResponseState.NO_RESPONSE_CMD;
+            status = (byte)FTDIResponseState.NO_RESPONSE_CMD;
             Assert.Equal("N/A", form.DaliCommandDownLoad_Seq(1, daliCmdEnum.DALI_QUERY_MAX_LEVEL, 0, 0, 40, false, ref status));
             Assert.Equal("Errors", form.DaliCommandDownLoad(1, daliCmdEnum.DALI_QUERY_MAX_LEVEL, 0, 0, ref status));
             Assert.Equal(8, status);

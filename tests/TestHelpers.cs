@@ -39,7 +39,7 @@ static class TestHelpers
     // neither the bus nor the echo.
     public static void LoseFrames(CMXRForm form, Func<byte[], bool> lost)
     {
-        UsbPortDevice.FdtiUsbPortInfo port = Get<UsbPortDevice.FdtiUsbPortInfo>(form, "myFtdiDevice");
+        UsbPortDevice.FtdiUsbPortInfo port = Get<UsbPortDevice.FtdiUsbPortInfo>(form, "myFtdiDevice");
         port.GetType().GetField("myFtdiDevice", Any).SetValue(port, new LossyProgrammer(lost));
     }
 

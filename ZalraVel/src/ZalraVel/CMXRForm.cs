@@ -22,10 +22,10 @@ namespace ZalraVel
     public partial class CMXRForm : Form
     {
         //USB设备类
-        UsbPortDevice.FdtiUsbPortInfo myFtdiDevice = new UsbPortDevice.FdtiUsbPortInfo();
+        UsbPortDevice.FtdiUsbPortInfo myFtdiDevice = new UsbPortDevice.FtdiUsbPortInfo();
 
         //创建FTDI端口数组
-        List<UsbPortDevice.FDTIPort> usbPortList = new List<UsbPortDevice.FDTIPort>();
+        List<UsbPortDevice.FTDIPort> usbPortList = new List<UsbPortDevice.FTDIPort>();
         /// <summary>
         /// Busy flag checked by ProgramerHead, which answers with status 2 while it is true.
         /// ProgramerTail clears it, then sets it back to true only when it is handling code 2.
@@ -1004,7 +1004,7 @@ namespace ZalraVel
             List<string> StrList = new List<string>();
 
             //找到所有可用的FTDI设备
-            usbPortList = myFtdiDevice.FindFdtiUsbDevices();
+            usbPortList = myFtdiDevice.FindFtdiUsbDevices();
 
             //将所有端口放到排序字符串中
             for (int i = 0; i < usbPortList.Count; i++)

@@ -1,14 +1,14 @@
 /*
- * Status codes that the send methods of FdtiUsbPortInfo leave in responseStatus. Below 0x10 is a
+ * Status codes that the send methods of FtdiUsbPortInfo leave in responseStatus. Below 0x10 is a
  * failure, numbered as CMXRForm.ProgramerTail explains it; 16 is a normal reply, and every step
  * that went as asked leaves 16 so that the next step of a chain goes on.
  */
 namespace UsbPortDevice
 {
-    public enum FDTIResponseState
+    public enum FTDIResponseState
     {
         // The driver refused a call: the port is taken or was removed.
-        SEND_CMD_TO_FDTI = 3,
+        SEND_CMD_TO_FTDI = 3,
         // The programmer gave no reply to its own command, or a malformed one.
         CMD_NOT_REC_REPONSE = 4,
         SOME_PROBLEM_RESPONSE = 5,
@@ -28,7 +28,7 @@ namespace UsbPortDevice
         CMD_MAYBE_CONFLICT = 15,
         CMD_RESPMSE_Q_INVALID = 15,
         // Normal replies.
-        RECEIVE_FDTI_RESPONSE = 16,
+        RECEIVE_FTDI_RESPONSE = 16,
         CMD_REPEAT_FINSHED = 16,
         NO_NEED_RESPONSE_EXPECTED = 16,
         CMD_RESPONSE_UNWANTED = 16,

@@ -1,6 +1,6 @@
 /*
  * Wraps one FTDI D2XX device handle to scan adapters, apply line settings and exchange checksummed
- * frames. FindFdtiUsbDevices fills the shared ports list, and Open later searches that list by
+ * frames. FindFtdiUsbDevices fills the shared ports list, and Open later searches that list by
  * PortName, so a scan must come before Open. SetPortInfo records PortName, applies the settings
  * and then closes the device in its finally block, so Open must be called again before any read or
  * write. The three send methods purge both buffers, write the frame built by cysarexCmd_Packet,
@@ -13,7 +13,7 @@ using System.Linq;
 
 namespace UsbPortDevice
 {
-    public class FdtiUsbPortInfo
+    public class FtdiUsbPortInfo
     {
         /// <summary>
         /// One driver handle is shared by every method, so an instance can have only one adapter
@@ -36,19 +36,19 @@ namespace UsbPortDevice
         /// </summary>
         public bool isOpen = false;
         /// <summary>
-        /// Filled by FindFdtiUsbDevices and never cleared, so each scan appends after the entries
+        /// Filled by FindFtdiUsbDevices and never cleared, so each scan appends after the entries
         /// of earlier scans. Open takes the first entry whose COM name matches.
         /// </summary>
-        List<FDTIPort> ports = new List<FDTIPort>();
+        List<FTDIPort> ports = new List<FTDIPort>();
          
-        public FdtiUsbPortInfo()
+        public FtdiUsbPortInfo()
         {
             myFtdiDevice = new FTDI();
         }
         /// <summary>
         /// isAlert is passed straight to the FTDI constructor.
         /// </summary>
-        public FdtiUsbPortInfo(bool isAlert)
+        public FtdiUsbPortInfo(bool isAlert)
         {
             myFtdiDevice = new FTDI(isAlert);
         }
@@ -59,7 +59,7 @@ namespace UsbPortDevice
         /// adapter is added only if it opens and reports a non-empty name. Example: if three
         /// adapters are listed and one cannot be opened, two entries are added.
         /// </summary>
-        public List<FDTIPort> FindFdtiUsbDevices()
+        public List<FTDIPort> FindFtdiUsbDevices()
         {
             uint ftdiDeviceCount = 0;
             status = myFtdiDevice.GetNumberOfDevices(ref ftdiDeviceCount);
@@ -89,7 +89,7 @@ namespace UsbPortDevice
                         myFtdiDevice.GetCOMPort(out comName);
                         if (comName != null && comName.Length > 0)
                         {
-                            ports.Add(new FDTIPort(comName, node.Description.ToString(), node.SerialNumber.ToString()));
+                            ports.Add(new FTDIPort(comName, node.Description.ToString(), node.SerialNumber.ToString()));
                         }
                     }
                     finally
@@ -118,7 +118,7 @@ namespace UsbPortDevice
             {
                 myFtdiDevice.Close();
             }
-            FDTIPort port = ports.Find(X => X.ComportName == PortName);
+            FTDIPort port = ports.Find(X => X.ComportName == PortName);
             if (port == null)
             {
                 System.Windows.Forms.MessageBox.Show("Unable to Find the Usb Device.");
@@ -322,21 +322,21 @@ namespace UsbPortDevice
         /// write after 40 ms. responseExpected waits 100 ms and looks for a data reply. Without
         /// responseExpected, repeatAfterSend waits 60 ms and only classifies what arrived. The
         /// method returns the reply's Data bytes only on a valid reply and null otherwise. A driver
-        /// failure returns null and leaves responseStatus at SEND_CMD_TO_FDTI. Each sleep blocks
+        /// failure returns null and leaves responseStatus at SEND_CMD_TO_FTDI. Each sleep blocks
         /// the calling thread.
         /// </summary>
         public byte[] SendCysarexCmdPacket(cysarexCmd_Packet cysarexCmdPacket, bool twiceSend,
             bool repeatAfterSend, bool responseExpected ,ref byte responseStatus)
         {
-            // The incoming responseStatus works as a gate. A value below RECEIVE_FDTI_RESPONSE
+            // The incoming responseStatus works as a gate. A value below RECEIVE_FTDI_RESPONSE
             // returns null at once, with nothing sent and the status unchanged.
-            if (responseStatus < (byte)FDTIResponseState.RECEIVE_FDTI_RESPONSE)
+            if (responseStatus < (byte)FTDIResponseState.RECEIVE_FTDI_RESPONSE)
             {
                 return null;
             }
             else
             {
-                responseStatus = (byte)FDTIResponseState.SEND_CMD_TO_FDTI;
+                responseStatus = (byte)FTDIResponseState.SEND_CMD_TO_FTDI;
             }
 
             try
@@ -426,13 +426,13 @@ namespace UsbPortDevice
                                 cysarexCmd_Packet receivePacket1 = new cysarexCmd_Packet(dev_Reponese_List.ToArray());
                                 if (receivePacket1.ChecksumPassFg)
                                 {
-                                    responseStatus = (byte)FDTIResponseState.RECEIVE_FDTI_RESPONSE;
+                                    responseStatus = (byte)FTDIResponseState.RECEIVE_FTDI_RESPONSE;
                                     return receivePacket1.Data.ToArray();
                                 }
                                 else
                                 {
                                     //read response from dev not the same cmd but check sum faild then repeat check
-                                    responseStatus = (byte)FDTIResponseState.CMD_MAYBE_CONFLICT;
+                                    responseStatus = (byte)FTDIResponseState.CMD_MAYBE_CONFLICT;
                                 }
                             }
                             else if (cmdSendLength == numBytesRead)
@@ -440,21 +440,21 @@ namespace UsbPortDevice
                                 cysarexCmd_Packet receivePacket3 = new cysarexCmd_Packet(readBuffer);
                                 if (receivePacket3.ChecksumPassFg)
                                 {
-                                    responseStatus = (byte)FDTIResponseState.READ_DEV_RESPONSE_THE_SAME;
+                                    responseStatus = (byte)FTDIResponseState.READ_DEV_RESPONSE_THE_SAME;
                                 }
                                 else
                                 {
-                                    responseStatus = (byte)FDTIResponseState.NOT_COMPLETED_DATAU;
+                                    responseStatus = (byte)FTDIResponseState.NOT_COMPLETED_DATAU;
                                 }
                             }
                             else
                             {
-                                responseStatus = (byte)FDTIResponseState.NOT_COMPLETED_DATAU;
+                                responseStatus = (byte)FTDIResponseState.NOT_COMPLETED_DATAU;
                             }
                         }
                         else 
                         {
-                            responseStatus = (byte)FDTIResponseState.NO_RESPONSE_CMD;
+                            responseStatus = (byte)FTDIResponseState.NO_RESPONSE_CMD;
                         }//maybe no rec response wait next check if dev awake
                     }
                     else
@@ -474,17 +474,17 @@ namespace UsbPortDevice
                             cysarexCmd_Packet receivePacket = new cysarexCmd_Packet(readBuffer);
                             if (receivePacket.ChecksumPassFg)
                             {
-                                responseStatus = (byte)FDTIResponseState.RECEIVE_FDTI_RESPONSE;
+                                responseStatus = (byte)FTDIResponseState.RECEIVE_FTDI_RESPONSE;
                                 return receivePacket.Data.ToArray();
                             }
                             else
                             {
-                                responseStatus = (byte)FDTIResponseState.SOME_PROBLEM_RESPONSE;
+                                responseStatus = (byte)FTDIResponseState.SOME_PROBLEM_RESPONSE;
                             }
                         }
                         else
                         {
-                            responseStatus = (byte)FDTIResponseState.CMD_NOT_REC_REPONSE;
+                            responseStatus = (byte)FTDIResponseState.CMD_NOT_REC_REPONSE;
                         }
                     }
                 }
@@ -515,16 +515,16 @@ namespace UsbPortDevice
                             cysarexCmd_Packet receivePacket = new cysarexCmd_Packet(readBuffer);
                             if (receivePacket.ChecksumPassFg)
                             {
-                                responseStatus = (byte)FDTIResponseState.CMD_REPEAT_FINSHED;
+                                responseStatus = (byte)FTDIResponseState.CMD_REPEAT_FINSHED;
                             }
                             else
                             {
-                                responseStatus = (byte)FDTIResponseState.CMD_REPEAT_NOT_RECEIVE;
+                                responseStatus = (byte)FTDIResponseState.CMD_REPEAT_NOT_RECEIVE;
                             }
                         }
                         else
                         {
-                            responseStatus = (byte)FDTIResponseState.CMD_REPEAT_NO_RESPONSE;
+                            responseStatus = (byte)FTDIResponseState.CMD_REPEAT_NO_RESPONSE;
                             // No bytes to be read.
                         }
                     }
@@ -532,7 +532,7 @@ namespace UsbPortDevice
                     {
                         // Nothing is read here, so any reply stays in the receive buffer until the
                         // next send purges it.
-                        responseStatus = (byte)FDTIResponseState.NO_NEED_RESPONSE_EXPECTED;
+                        responseStatus = (byte)FTDIResponseState.NO_NEED_RESPONSE_EXPECTED;
                         //No process other than writing data
                     }
                 }
@@ -543,7 +543,7 @@ namespace UsbPortDevice
             {
                 // Any exception from a driver call or from parsing ends here. The result is null
                 // and the status is CMD_FILED_CONTINUE.
-                responseStatus = (byte)FDTIResponseState.CMD_FILED_CONTINUE;
+                responseStatus = (byte)FTDIResponseState.CMD_FILED_CONTINUE;
                 return null;
             }
         }
@@ -556,7 +556,7 @@ namespace UsbPortDevice
         /// </summary>
         public byte[] SendCysarexCmdPacket_Seq(cysarexCmd_Packet cysarexCmdPacket ,int delayms,bool responseExpected,ref byte responseStatus)
         {
-            responseStatus = (byte)FDTIResponseState.SEND_CMD_TO_FDTI;
+            responseStatus = (byte)FTDIResponseState.SEND_CMD_TO_FTDI;
            
             try
             {
@@ -613,13 +613,13 @@ namespace UsbPortDevice
                             cysarexCmd_Packet receivePacket1 = new cysarexCmd_Packet(dev_Reponese_List.ToArray());
                             if (receivePacket1.ChecksumPassFg)
                             {
-                                responseStatus = (int)FDTIResponseState.RECEIVE_FDTI_RESPONSE;
+                                responseStatus = (int)FTDIResponseState.RECEIVE_FTDI_RESPONSE;
                                 return receivePacket1.Data.ToArray();
                             }
                             else
                             {
                                 //read response from dev not the same cmd but check sum faild then repeat check
-                                responseStatus = (int)FDTIResponseState.CMD_MAYBE_CONFLICT;
+                                responseStatus = (int)FTDIResponseState.CMD_MAYBE_CONFLICT;
                             }
                         }
                         else if (cmdSendLength == numBytesRead)
@@ -627,21 +627,21 @@ namespace UsbPortDevice
                             cysarexCmd_Packet receivePacket3 = new cysarexCmd_Packet(readBuffer);
                             if (receivePacket3.ChecksumPassFg)
                             {
-                                responseStatus = (int)FDTIResponseState.READ_DEV_RESPONSE_THE_SAME;
+                                responseStatus = (int)FTDIResponseState.READ_DEV_RESPONSE_THE_SAME;
                             }
                             else
                             {
-                                responseStatus = (int)FDTIResponseState.NOT_COMPLETED_DATAU;
+                                responseStatus = (int)FTDIResponseState.NOT_COMPLETED_DATAU;
                             }
                         }
                         else
                         {
-                            responseStatus = (int)FDTIResponseState.NOT_COMPLETED_DATAU;
+                            responseStatus = (int)FTDIResponseState.NOT_COMPLETED_DATAU;
                         }
                     }
                     else
                     {
-                        responseStatus = (int)FDTIResponseState.NO_RESPONSE_CMD;
+                        responseStatus = (int)FTDIResponseState.NO_RESPONSE_CMD;
                     }//maybe no rec response wait next check if dev awake
                 }
                 else
@@ -672,16 +672,16 @@ namespace UsbPortDevice
                         // CMD_RESPONSE_UNWANTED. No data is returned either way.
                         if (receivePacket.ChecksumPassFg)
                         {
-                            responseStatus = (int)FDTIResponseState.CMD_RESPONSE_UNWANTED;
+                            responseStatus = (int)FTDIResponseState.CMD_RESPONSE_UNWANTED;
                         }
                         else
                         {
-                            responseStatus = (int)FDTIResponseState.CMD_RESPONSE_Q_INVALID;
+                            responseStatus = (int)FTDIResponseState.CMD_RESPONSE_Q_INVALID;
                         }
                     }
                     else
                     {
-                        responseStatus = (int)FDTIResponseState.CMD_RESPONSE_Q_MISS;
+                        responseStatus = (int)FTDIResponseState.CMD_RESPONSE_Q_MISS;
                         // No bytes to be read.
                     }
                     
@@ -690,7 +690,7 @@ namespace UsbPortDevice
             }
             catch
             {
-                responseStatus = (int)FDTIResponseState.CMD_FILED_CONTINUE;
+                responseStatus = (int)FTDIResponseState.CMD_FILED_CONTINUE;
                 return null;
             }
         }
@@ -702,7 +702,7 @@ namespace UsbPortDevice
         /// </summary>
         public byte[] SendCysarexCmdPacket_Seq1(cysarexCmd_Packet cysarexCmdPacket, int delayms, bool responseExpected, ref byte responseStatus)
         {
-            responseStatus = (byte)FDTIResponseState.SEND_CMD_TO_FDTI;
+            responseStatus = (byte)FTDIResponseState.SEND_CMD_TO_FTDI;
             
             try
             {
@@ -756,13 +756,13 @@ namespace UsbPortDevice
                             cysarexCmd_Packet receivePacket1 = new cysarexCmd_Packet(dev_Reponese_List.ToArray());
                             if (receivePacket1.ChecksumPassFg)
                             {
-                                responseStatus = (int)FDTIResponseState.CMD_RESPMSE;
+                                responseStatus = (int)FTDIResponseState.CMD_RESPMSE;
                                 return receivePacket1.Data.ToArray();
                             }
                             else
                             {
                                 //read response from dev not the same cmd but check sum faild then repeat check
-                                responseStatus = (int)FDTIResponseState.CMD_RESPMSE_Q_INVALID;
+                                responseStatus = (int)FTDIResponseState.CMD_RESPMSE_Q_INVALID;
                             }
                         }
                         else if (cmdSendLength == numBytesRead)
@@ -773,34 +773,34 @@ namespace UsbPortDevice
                             cysarexCmd_Packet receivePacket3 = new cysarexCmd_Packet(readBuffer);
                             if (receivePacket3.ChecksumPassFg)
                             {
-                                responseStatus = (int)FDTIResponseState.CMD_RESPMSE_THE_SAME;
+                                responseStatus = (int)FTDIResponseState.CMD_RESPMSE_THE_SAME;
                                 return receivePacket3.Data.ToArray();
                             }
                             else
                             {
-                                responseStatus = (int)FDTIResponseState.CMD_RESPMSE_Q_INVALID;
+                                responseStatus = (int)FTDIResponseState.CMD_RESPMSE_Q_INVALID;
                             }
                         }
                         else
                         {
-                            responseStatus = (int)FDTIResponseState.CMD_RESPMSE_Q_INVALID;
+                            responseStatus = (int)FTDIResponseState.CMD_RESPMSE_Q_INVALID;
                         }
                     }
                     else
                     {
-                        responseStatus = (int)FDTIResponseState.CMD_RESPMSE_Q_MISS;
+                        responseStatus = (int)FTDIResponseState.CMD_RESPMSE_Q_MISS;
                     }//maybe no rec response wait next check if dev awake
                 }
                 else
                 {
                     //No process other than writing data
-                    responseStatus = (int)FDTIResponseState.CMD_RESPONSE_FINISH;
+                    responseStatus = (int)FTDIResponseState.CMD_RESPONSE_FINISH;
                  }
                 return null;
             }
             catch
             {
-                responseStatus = (int)FDTIResponseState.CMD_FILED_CONTINUE;
+                responseStatus = (int)FTDIResponseState.CMD_FILED_CONTINUE;
                 return null;
             }
         }
